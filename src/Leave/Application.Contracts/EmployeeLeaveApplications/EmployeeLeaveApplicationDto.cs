@@ -1,0 +1,84 @@
+using Volo.Abp.Application.Dtos;
+using ZENVELIX.Common.Enums.Leave;
+using ZENVELIX.Common.Enums.Shared;
+using ZENVELIX.Common.Objects.Shared;
+using ZENVELIX.LeaveSvc.Common;
+using ZENVELIX.LeaveSvc.Common.EmployeeLeaveApplications;
+using ZENVELIX.LeaveSvc.CompanyLeaveTypes;
+using ZENVELIX.LeaveSvc.Leave;
+using ZENVELIX.LeaveSvc.LeaveGrantRequests;
+
+namespace ZENVELIX.LeaveSvc.EmployeeLeaveApplications;
+
+public class EmployeeLeaveApplicationDto : FullAuditedEntityDto
+{
+    public Guid Id { get; set; } = new();
+    public Guid CompanyId { get; set; } = new();
+    public Guid EmployeeLeaveMapId { get; set; } = new();
+    public Guid EmployeeLeaveTypeId { get; set; } = new();
+    public Guid EmployeeId { get; set; } = new();
+    public Guid EmployeePlaceholderId { get; set; } = new();
+    public string? ThumbnailPicture { get; set; }
+    public Dictionary<string, EmployeeNameProperty> EmployeeName { get; set; }
+
+    //Employee Info
+    public string EmployeeCode { get; set; }
+    public IdNameDictObj? WorkLocation { get; set; }
+    public IdNameDictObj? Department { get; set; }
+    public IdNameDictObj? Designation { get; set; }
+    public string EmployeeEmail { get; set; }
+    public GenderEnum Gender { get; set; }
+    public NationalitObj? Nationality { get; set; }
+    public IdNameDictObj? HRPartner { get; set; }
+    public IdNameDictObj? ReportingTo { get; set; }
+
+    //Leave Type Info
+    public bool IsSystemDefault { get; set; }
+    public bool IsCountrySpecific { get; set; }
+    public string? CountryCodeISO2 { get; set; }
+    public Guid LeaveTypeId { get; set; } = new();
+    public Dictionary<string,string> LeaveTypeName { get; set; }
+    public LeaveEntitlementTypeEnum LeaveEntitlementType { get; set; }
+    public LeavePayType PayType { get; set; }
+    public LeaveUnit UnitOfLeave { get; set; }
+    public string? LeaveTypeShortCode { get; set; }
+
+    //ELA Entities
+    public DateValidity LeavePeriod { get; set; }
+    public decimal DurationApplied { get; set; } = new();
+    public decimal DurationApproved { get; set; } = new();
+    public DatePeriodWithDays AdvancePayPeriod { get; set; }
+    public string Reason { get; set; }
+    public EmployeeBasicReference Approver { get; set; }
+    public string? ApproverRemarks { get; set; }
+    public LeaveApplicationApprovalStatusEnum ApprovalStatus { get; set; } 
+    public ICollection<DocumentInfo> Documents { get; set; }
+    public DateTime AppliedOn { get; set; }
+    public DateTime ApprovedOn { get; set; } = new();
+    public DateTime? RejoiningDate { get; set; } 
+    public VisaRequestDto? VisaRequest { get; set; }
+    public TicketRequestDto? TicketRequest { get; set; }
+
+    public AnnualVacationKSADetailsObj AnnualVacationKSADetails { get; set; }
+    public bool IsEditable { get; set; }
+    public ICollection<ApplicationDetailsForDay> ApplicationDetailsForDays { get; set; }
+    public ICollection<ApplicationDetailsForHour> ApplicationDetailsForHours { get; set; }
+    public ICollection<CompensateWithProperty> CompensateWith { get; set; }
+
+    public bool IsTrackUseByAccrualPeriod { get; set; }
+    public ICollection<AccrualUtilizationDetails> AccrualUtilizationDetails { get; set; }
+    public Guid? AccrualLedgerId { get; set; }
+    public Guid? AccrualLedgerJournalId { get; set; }
+
+    public bool IsRejoinConfRequired { get; set; }
+    public bool IsRejoined { get; set; }
+    public LeaveApplicationRejoiningStatusEnum RejoiningStatus { get; set; }
+    public DateTime? RejoinigAsPerAttendance { get; set; }
+    public DateTime? RejoinedOn { get; set; }
+
+    //created by
+    public ELACreatedByObj CreatedBy { get; set; } = null!;
+
+    public ProcessingModeEnum ProcessingMode { get; set; }
+    public LeaveRecordSourceEnum RecordSource { get; set; }
+}

@@ -1,0 +1,12 @@
+using ZENVELIX.LeaveSvc.Common;
+using ZENVELIX.LeaveSvc.Leave;
+
+namespace ZENVELIX.LeaveSvc.EmployeeLeaveApplications;
+
+public class TravelTicketConfigDto
+{
+    public TripTypeEnum TripType { get; set; }
+    public OneWayTripObj OneWayTrip { get; set; }
+    public RoundTripObj RoundTrip { get; set; }
+    public ICollection<MultiCityTripObj> MultiCityTrip { get; set; }
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace ZENVELIX.LeaveSvc.LeaveTypes;
+public class DateValidityDto
+{
+    public DateTime StartDate { get; set; }
+    public DateTime? EndDate { get; set; } = new();
+}
