@@ -1,0 +1,5 @@
+namespace ZENVELIX.LeaveSvc.EmployeeLeaveApplications;
+
+public class DependentSimpleInfoBase
+{
+}

@@ -1,0 +1,5 @@
+namespace ZENVELIX.LeaveSvc.Common.EmployeeLeaveApplications;
+
+public class AnnualVacationKSADetailsObj
+{
+}

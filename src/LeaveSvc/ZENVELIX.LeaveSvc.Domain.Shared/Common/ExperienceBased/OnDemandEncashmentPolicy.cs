@@ -1,0 +1,5 @@
+namespace ZENVELIX.LeaveSvc.Common.ExperienceBased;
+
+public class OnDemandEncashmentPolicy
+{
+}

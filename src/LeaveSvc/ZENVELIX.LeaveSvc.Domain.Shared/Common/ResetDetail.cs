@@ -1,0 +1,5 @@
+namespace ZENVELIX.LeaveSvc.Common;
+
+public class ResetDetail
+{
+}

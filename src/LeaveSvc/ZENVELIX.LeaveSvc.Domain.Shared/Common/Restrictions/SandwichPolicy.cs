@@ -1,0 +1,5 @@
+namespace ZENVELIX.LeaveSvc.Common.Restrictions;
+
+public class SandwichPolicy
+{
+}

@@ -1,0 +1,9 @@
+namespace ZENVELIX.LeaveSvc.Leave;
+
+public enum ProcessingModeEnum
+{
+    NotApplicable = 0,
+    RecordOnly = 1,
+    TriggerWorkflowApproval = 2,
+    AutoApprovedInWorkflow = 3
+}

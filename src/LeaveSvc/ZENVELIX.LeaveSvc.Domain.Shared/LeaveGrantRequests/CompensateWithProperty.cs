@@ -1,0 +1,5 @@
+namespace ZENVELIX.LeaveSvc.LeaveGrantRequests;
+
+public class CompensateWithProperty
+{
+}
